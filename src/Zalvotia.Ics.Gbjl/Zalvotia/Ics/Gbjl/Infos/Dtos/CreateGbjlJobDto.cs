@@ -1,0 +1,12 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Zalvotia.Ics.Gbjl.Infos.Dtos
+{
+    [Serializable]
+    public class CreateGbjlJobDto
+    {
+        public string Name { get; set; }
+        public string Description { get; set; }
+    }
+}

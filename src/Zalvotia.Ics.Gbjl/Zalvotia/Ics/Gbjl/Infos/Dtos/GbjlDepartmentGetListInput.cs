@@ -1,0 +1,12 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Zalvotia.Ics.Gbjl.Infos.Dtos
+{
+    [Serializable]
+    public class GbjlDepartmentGetListInput: PagedAndSortedResultRequestDto
+    {
+        public string Name { get; set; }
+        public string Filter { get; set; }
+    }
+}

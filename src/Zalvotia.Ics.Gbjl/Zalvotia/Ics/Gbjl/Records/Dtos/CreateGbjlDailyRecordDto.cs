@@ -1,0 +1,27 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Zalvotia.Ics.Gbjl.Records.Dtos
+{
+    [Serializable]
+    public class CreateGbjlDailyRecordDto
+    {
+        public Guid MemberId { get; set; }
+        
+        public DateTime StartTime { get; set; }
+        
+        public float StartLng { get; set; }
+        
+        public float StartLat { get; set; }
+        
+        public DateTime? EndTime { get; set; }
+        
+        public float FinishedLng { get; set; }
+        
+        public float FinishedLat { get; set; }
+        
+        public bool IsFinished { get; set; }
+        
+        public uint TotalSeconds { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Zalvotia.Ics.Gbjl.Records.Etos
+{
+    [Serializable]
+    public class GbjlDailyRecordEto : EntityDto<Guid>
+    {
+        public Guid? TenantId { get; set; }
+        public Guid MemberId { get; set; }
+        public DateTime StartTime { get; set; }
+        public float StartLng { get; set; }
+        public float StartLat { get; set; }
+        public DateTime? EndTime { get; set; }
+        public float FinishedLng { get; set; }
+        
+        public float FinishedLat { get; set; }
+        
+        public bool IsFinished { get; set; }
+        public uint TotalSeconds { get; set; }
+    }
+}
