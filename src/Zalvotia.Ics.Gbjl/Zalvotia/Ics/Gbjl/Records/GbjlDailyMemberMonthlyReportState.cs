@@ -1,0 +1,9 @@
+namespace Zalvotia.Ics.Gbjl.Records
+{
+    public enum GbjlDailyMemberMonthlyReportState
+    {
+        NoRecord,
+        Unfinished,
+        Finished
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for the ABP framework (Volo.Abp.Localization), which no registry here serves.
+using System;
+
+namespace Volo.Abp.Localization;
+
+public class LocalizableString
+{
+    public Type ResourceType { get; }
+
+    public string Name { get; }
+
+    public LocalizableString(Type resourceType, string name)
+    {
+        ResourceType = resourceType;
+        Name = name;
+    }
+
+    public static LocalizableString Create<TResource>(string name)
+    {
+        return new LocalizableString(typeof(TResource), name);
+    }
+}

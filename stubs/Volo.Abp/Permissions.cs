@@ -1,0 +1,66 @@
+// Stand-in for the ABP framework (Volo.Abp.Authorization.Permissions), which no registry here serves.
+using System.Collections.Generic;
+using Volo.Abp.Localization;
+using Volo.Abp.MultiTenancy;
+
+namespace Volo.Abp.Authorization.Permissions;
+
+public abstract class PermissionDefinitionProvider
+{
+    public abstract void Define(IPermissionDefinitionContext context);
+}
+
+public interface IPermissionDefinitionContext
+{
+    PermissionGroupDefinition AddGroup(string name, LocalizableString displayName = null);
+}
+
+public class PermissionGroupDefinition
+{
+    public string Name { get; }
+
+    public LocalizableString DisplayName { get; }
+
+    public List<PermissionDefinition> Permissions { get; } = new();
+
+    public PermissionGroupDefinition(string name, LocalizableString displayName = null)
+    {
+        Name = name;
+        DisplayName = displayName;
+    }
+
+    public PermissionDefinition AddPermission(string name, LocalizableString displayName = null,
+        MultiTenancySides multiTenancySide = MultiTenancySides.Both)
+    {
+        var permission = new PermissionDefinition(name, displayName, multiTenancySide);
+        Permissions.Add(permission);
+        return permission;
+    }
+}
+
+public class PermissionDefinition
+{
+    public string Name { get; }
+
+    public LocalizableString DisplayName { get; }
+
+    public MultiTenancySides MultiTenancySide { get; }
+
+    public List<PermissionDefinition> Children { get; } = new();
+
+    public PermissionDefinition(string name, LocalizableString displayName = null,
+        MultiTenancySides multiTenancySide = MultiTenancySides.Both)
+    {
+        Name = name;
+        DisplayName = displayName;
+        MultiTenancySide = multiTenancySide;
+    }
+
+    public PermissionDefinition AddChild(string name, LocalizableString displayName = null,
+        MultiTenancySides multiTenancySide = MultiTenancySides.Both)
+    {
+        var child = new PermissionDefinition(name, displayName, multiTenancySide);
+        Children.Add(child);
+        return child;
+    }
+}
